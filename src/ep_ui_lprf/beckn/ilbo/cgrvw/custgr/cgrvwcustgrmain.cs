@@ -965,7 +965,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #region hashtable
@@ -979,7 +979,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #endregion hashtable
@@ -995,7 +995,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #region hashtable
@@ -1010,7 +1010,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #endregion hashtable
@@ -1026,7 +1026,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }           
         }
         #region hashtable
@@ -1041,7 +1041,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #endregion hashtable
@@ -1057,7 +1057,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #region hashtable
@@ -1072,7 +1072,7 @@ namespace cgrvwcustgr_
             catch (Exception ex)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-                return false; ;
+                return false;
             }
         }
         #endregion hashtable
@@ -1088,7 +1088,7 @@ namespace cgrvwcustgr_
             catch (Exception ee)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ee.Message);
-                return false; ;
+                return false;
             }
         }
         #region hashtable
@@ -1103,7 +1103,7 @@ namespace cgrvwcustgr_
             catch (Exception ee)
             {
                 FillMessageObject("cgrvwcustgrmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ee.Message);
-                return false; ;
+                return false;
             }
         }
         #endregion hashtable
