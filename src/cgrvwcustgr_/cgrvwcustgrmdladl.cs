@@ -1839,9 +1839,9 @@ namespace cgrvwcustgr_
         {
             try
             {
-                ISessionManager sm = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage im = sm.GetMessageObject();
-                im.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1857,9 +1857,9 @@ namespace cgrvwcustgr_
         {
             try
             {
-                ISessionManager _oSManager = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
-                IMessage oMessage = _oSManager.GetMessageObject();
-                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch(Exception)
             {
