@@ -254,7 +254,7 @@ namespace cgrvwcustgr_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Hook Point Methods
         public bool Constructor_Start(ref Dictionary<string,Object>htContextItems)
         {
             try

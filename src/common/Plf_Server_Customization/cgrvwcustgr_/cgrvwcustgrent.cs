@@ -251,7 +251,7 @@ namespace cgrvwcustgr_
         }
         #endregion
    
-        #region IILBO_Start
+        #region IIlboCallOut Members
   
         public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
         {
